@@ -1,0 +1,6 @@
+namespace AlbumManager.Core.Model
+{
+    public class Album
+    {
+    }
+}

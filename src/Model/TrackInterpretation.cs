@@ -1,0 +1,9 @@
+namespace AlbumManager.Core.Model
+{
+    public class TrackInterpretation
+    {
+        public int Id { get; set; }
+
+        public int TrackId { get; set; }
+    }
+}
