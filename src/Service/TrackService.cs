@@ -7,7 +7,7 @@ namespace AlbumManager.Core.Service
     {
         readonly List<Track> tracks = new();
         readonly List<TrackInterpretation> interpretations = new();
-        int nextInterpretationId;
+        int lastInterpretationId;
 
         public IList<Track> listTracks(int albumId) => tracks.FindAll(track => track.AlbumId == albumId);
 
@@ -19,7 +19,7 @@ namespace AlbumManager.Core.Service
 
         public void createTrackInterpretation(TrackInterpretation trackInterpretation)
         {
-            trackInterpretation.Id = ++nextInterpretationId;
+            trackInterpretation.Id = ++lastInterpretationId;
             interpretations.Add(trackInterpretation);
         }
 
